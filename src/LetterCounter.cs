@@ -5,45 +5,45 @@ using System.Diagnostics.Contracts;
 using System.Runtime.CompilerServices;
 namespace Unit1_implementation______ {
     public sealed class LetterCounter : IEnumerable, IEnumerable<int> {
-        int[] NullBasedArray;
+        int[] counts;
         [ContractInvariantMethod]
-        private void bg() {
-            Contract.Invariant((NullBasedArray) != null);
+        private void ObjectInvariant() {
+            Contract.Invariant((counts) != null);
         }
         public LetterCounter() {
-            NullBasedArray = new int[26];
+            counts = new int[26];
             Contract.Assume(true);
         }
         public LetterCounter Clone() {
             var copy = new LetterCounter();
             // Copies all 26 counts into a fresh array, so changing the copy leaves this counter
             // unchanged.
-            System.Array.Copy(NullBasedArray, copy.NullBasedArray, 26);
+            System.Array.Copy(counts, copy.counts, 26);
             return copy;
         }
         [IndexerName("index")]
-        internal int this[char param] {
+        internal int this[char letter] {
             get {
                 // Only capital A (65) to Z (90) are valid; subtracting 65 maps them to slots 0–25,
                 // e.g. 'C' becomes 2.
-                Contract.Requires(param >= 65 && param <= 90);
+                Contract.Requires(letter >= 65 && letter <= 90);
                 // Counts stay below 751 because the setter only accepts values from 0 to 750, so
                 // every slot read back keeps that bound.
-                Contract.Ensures(NullBasedArray[param - 65] < 751);
-                return NullBasedArray[param - 65];
+                Contract.Ensures(counts[letter - 65] < 751);
+                return counts[letter - 65];
             }
             set {
-                Contract.Requires(value >= 0 && param >= 65 && param <= 90 && value < 751);
-                Contract.Ensures(NullBasedArray[param - 65] == value);
-                NullBasedArray[param - 65] = value;
+                Contract.Requires(value >= 0 && letter >= 65 && letter <= 90 && value < 751);
+                Contract.Ensures(counts[letter - 65] == value);
+                counts[letter - 65] = value;
             }
         }
         public IEnumerator GetEnumerator() {
             // Yields the counts in letter order, A first.
-            return ((IEnumerable)NullBasedArray).GetEnumerator();
+            return ((IEnumerable)counts).GetEnumerator();
         }
         IEnumerator<int> IEnumerable<int>.GetEnumerator() {
-            return ((IEnumerable<int>)NullBasedArray).GetEnumerator();
+            return ((IEnumerable<int>)counts).GetEnumerator();
         }
         /// <summary>
         /// Declared as ordinary static methods, so == and != on two counters still compare
@@ -51,13 +51,13 @@ namespace Unit1_implementation______ {
         /// </summary>
         public static bool op_Equality(LetterCounter a, LetterCounter b) {
             for (int i = 0; i < 26; i++)
-                if (a.NullBasedArray[i] != b.NullBasedArray[i])
+                if (a.counts[i] != b.counts[i])
                     return false;
             return true;
         }
         public static bool op_Inequality(LetterCounter a, LetterCounter b) {
             for (int i = 0; i < 26; i++)
-                if (a.NullBasedArray[i] != b.NullBasedArray[i])
+                if (a.counts[i] != b.counts[i])
                     return true;
             return false;
         }
