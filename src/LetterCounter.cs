@@ -8,7 +8,7 @@ namespace Unit1_implementation______ {
         int[] counts;
         [ContractInvariantMethod]
         private void ObjectInvariant() {
-            Contract.Invariant((counts) != null);
+            Contract.Invariant(counts != null);
         }
         public LetterCounter() {
             counts = new int[26];
@@ -18,7 +18,7 @@ namespace Unit1_implementation______ {
             var copy = new LetterCounter();
             // Copies all 26 counts into a fresh array, so changing the copy leaves this counter
             // unchanged.
-            System.Array.Copy(counts, copy.counts, 26);
+            Array.Copy(counts, copy.counts, 26);
             return copy;
         }
         [IndexerName("index")]
@@ -40,7 +40,7 @@ namespace Unit1_implementation______ {
         }
         public IEnumerator GetEnumerator() {
             // Yields the counts in letter order, A first.
-            return ((IEnumerable)counts).GetEnumerator();
+            return counts.GetEnumerator();
         }
         IEnumerator<int> IEnumerable<int>.GetEnumerator() {
             return ((IEnumerable<int>)counts).GetEnumerator();
